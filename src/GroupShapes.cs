@@ -1,0 +1,61 @@
+namespace Excel {
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    
+    
+    [Guid("0002443C-0000-0000-C000-000000000046")]
+    [InterfaceType(2)]
+    [TypeLibType(0x1000)]
+    [DefaultMember("_Default")]
+    [ComImport()]
+    public interface GroupShapes : System.Collections.IEnumerable {
+        
+        [DispId(148)]
+        Excel.Application Application {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(148)]
+            get;
+        }
+        
+        [DispId(149)]
+        Excel.XlCreator Creator {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(149)]
+            get;
+        }
+        
+        [DispId(150)]
+        object Parent {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(150)]
+            get;
+        }
+        
+        [DispId(118)]
+        int Count {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(118)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(170)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Excel.Shape Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
+        
+        [TypeLibFunc(1024)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Excel.Shape _Default([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
+        
+        [DispId(-4)]
+        [TypeLibFunc(1024)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+    }
+}
