@@ -1097,5 +1097,27 @@ namespace Excel {
             // Keeps the runtime from finalizing this instance after Dispose has run.
             GC.SuppressFinalize(this);
         }
+        /// <summary>
+        /// Unadvises every listed sink and releases the connection point. A plain method, not a
+        /// destructor: Dispose calls it.
+        /// </summary>
+        public void Finalize() {
+            Monitor.Enter(this);
+            try {
+                if (null != m_ConnectionPoint) {
+                    int iSinkCount = m_aEventSinkHelpers.Count;
+                    for (int iSink = 0; iSink < iSinkCount; iSink++) {
+                        AppEvents_SinkHelper SinkHelper = (AppEvents_SinkHelper)m_aEventSinkHelpers[iSink];
+                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -181,5 +181,89 @@ namespace Excel
         public virtual extern void CalculateFull();
         [LCIDConversion(0), DispId(0x6eb), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool FindFile();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_NewWorkbook(AppEvents_NewWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_NewWorkbook(AppEvents_NewWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetSelectionChange(AppEvents_SheetSelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetSelectionChange(AppEvents_SheetSelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetBeforeDoubleClick(AppEvents_SheetBeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetBeforeDoubleClick(AppEvents_SheetBeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetBeforeRightClick(AppEvents_SheetBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetBeforeRightClick(AppEvents_SheetBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetActivate(AppEvents_SheetActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetActivate(AppEvents_SheetActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetDeactivate(AppEvents_SheetDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetDeactivate(AppEvents_SheetDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetCalculate(AppEvents_SheetCalculateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetCalculate(AppEvents_SheetCalculateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetChange(AppEvents_SheetChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetChange(AppEvents_SheetChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookOpen(AppEvents_WorkbookOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookOpen(AppEvents_WorkbookOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookActivate(AppEvents_WorkbookActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookActivate(AppEvents_WorkbookActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookDeactivate(AppEvents_WorkbookDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookDeactivate(AppEvents_WorkbookDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookBeforeClose(AppEvents_WorkbookBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookBeforeClose(AppEvents_WorkbookBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookBeforeSave(AppEvents_WorkbookBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookBeforeSave(AppEvents_WorkbookBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookBeforePrint(AppEvents_WorkbookBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookBeforePrint(AppEvents_WorkbookBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookNewSheet(AppEvents_WorkbookNewSheetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookNewSheet(AppEvents_WorkbookNewSheetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookAddinInstall(AppEvents_WorkbookAddinInstallEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookAddinInstall(AppEvents_WorkbookAddinInstallEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkbookAddinUninstall(AppEvents_WorkbookAddinUninstallEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkbookAddinUninstall(AppEvents_WorkbookAddinUninstallEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowResize(AppEvents_WindowResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowResize(AppEvents_WindowResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowActivate(AppEvents_WindowActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowActivate(AppEvents_WindowActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowDeactivate(AppEvents_WindowDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowDeactivate(AppEvents_WindowDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetFollowHyperlink(AppEvents_SheetFollowHyperlinkEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetFollowHyperlink(AppEvents_SheetFollowHyperlinkEventHandler handler);
     }
 }

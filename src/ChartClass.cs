@@ -165,5 +165,57 @@ namespace Excel
         public virtual extern void Refresh();
         [DispId(0x6ec), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), LCIDConversion(8)]
         public virtual extern void PrintOut([In, MarshalAs(UnmanagedType.Struct), Optional] object From, [Optional, MarshalAs(UnmanagedType.Struct), In] object To, [MarshalAs(UnmanagedType.Struct), In, Optional] object Copies, [Optional, MarshalAs(UnmanagedType.Struct), In] object Preview, [Optional, MarshalAs(UnmanagedType.Struct), In] object ActivePrinter, [Optional, MarshalAs(UnmanagedType.Struct), In] object PrintToFile, [Optional, MarshalAs(UnmanagedType.Struct), In] object Collate, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrToFileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Activate(ChartEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Activate(ChartEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Deactivate(ChartEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Deactivate(ChartEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Resize(ChartEvents_ResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Resize(ChartEvents_ResizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseDown(ChartEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseDown(ChartEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseUp(ChartEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseUp(ChartEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseMove(ChartEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseMove(ChartEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeRightClick(ChartEvents_BeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeRightClick(ChartEvents_BeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DragPlot(ChartEvents_DragPlotEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DragPlot(ChartEvents_DragPlotEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DragOver(ChartEvents_DragOverEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DragOver(ChartEvents_DragOverEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeDoubleClick(ChartEvents_BeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeDoubleClick(ChartEvents_BeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Select(ChartEvents_SelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Select(ChartEvents_SelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SeriesChange(ChartEvents_SeriesChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SeriesChange(ChartEvents_SeriesChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Calculate(ChartEvents_CalculateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Calculate(ChartEvents_CalculateEventHandler handler);
     }
 }

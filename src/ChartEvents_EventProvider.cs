@@ -356,6 +356,34 @@ namespace Excel
         }
 
         /// <summary>
+        /// Unadvises every listed sink and releases the connection point. A plain method, not a
+        /// destructor: Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        ChartEvents_SinkHelper helper = (ChartEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Runs only with the lock held and only while m_ConnectionPoint is null. It replaces the
         /// helper list with an empty one, so it must not run while helpers are still advised.
         /// </summary>

@@ -139,5 +139,28 @@ namespace Excel
             GC.SuppressFinalize(this);
         }
 
+        /// <summary>
+        /// Unadvises every listed sink and releases the connection point. A plain method, not a
+        /// destructor: Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        RefreshEvents_SinkHelper helper = (RefreshEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
     }
 }

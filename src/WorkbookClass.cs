@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Excel
@@ -219,5 +220,125 @@ namespace Excel
         [DispId(0x722)]
         public virtual extern void sblt(
             [In][MarshalAs(UnmanagedType.BStr)] string s);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Activate(WorkbookEvents_ActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Activate(WorkbookEvents_ActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AddinInstall(WorkbookEvents_AddinInstallEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AddinInstall(WorkbookEvents_AddinInstallEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AddinUninstall(WorkbookEvents_AddinUninstallEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AddinUninstall(WorkbookEvents_AddinUninstallEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeClose(WorkbookEvents_BeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeClose(WorkbookEvents_BeforeCloseEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforePrint(WorkbookEvents_BeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforePrint(WorkbookEvents_BeforePrintEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeSave(WorkbookEvents_BeforeSaveEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeSave(WorkbookEvents_BeforeSaveEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Deactivate(WorkbookEvents_DeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Deactivate(WorkbookEvents_DeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_NewSheet(WorkbookEvents_NewSheetEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_NewSheet(WorkbookEvents_NewSheetEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Open(WorkbookEvents_OpenEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Open(WorkbookEvents_OpenEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetActivate(WorkbookEvents_SheetActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetActivate(WorkbookEvents_SheetActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetBeforeDoubleClick(WorkbookEvents_SheetBeforeDoubleClickEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetBeforeDoubleClick(WorkbookEvents_SheetBeforeDoubleClickEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetBeforeRightClick(WorkbookEvents_SheetBeforeRightClickEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetBeforeRightClick(WorkbookEvents_SheetBeforeRightClickEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetCalculate(WorkbookEvents_SheetCalculateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetCalculate(WorkbookEvents_SheetCalculateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetChange(WorkbookEvents_SheetChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetChange(WorkbookEvents_SheetChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetDeactivate(WorkbookEvents_SheetDeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetDeactivate(WorkbookEvents_SheetDeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetFollowHyperlink(WorkbookEvents_SheetFollowHyperlinkEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetFollowHyperlink(WorkbookEvents_SheetFollowHyperlinkEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SheetSelectionChange(WorkbookEvents_SheetSelectionChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SheetSelectionChange(WorkbookEvents_SheetSelectionChangeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowActivate(WorkbookEvents_WindowActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowActivate(WorkbookEvents_WindowActivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowDeactivate(WorkbookEvents_WindowDeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowDeactivate(WorkbookEvents_WindowDeactivateEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowResize(WorkbookEvents_WindowResizeEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowResize(WorkbookEvents_WindowResizeEventHandler handler);
     }
 }

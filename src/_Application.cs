@@ -1,0 +1,194 @@
+namespace Excel
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Declares the members of ApplicationClass, with the same attributes: the class has no class
+    /// interface, so callers reach them through this interface.
+    /// </summary>
+    [ComImport, Guid("000208D5-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    public interface _Application
+    {
+        [LCIDConversion(0), DispId(0x117), MethodImpl(MethodImplOptions.InternalCall)]
+        void Calculate();
+        [DispId(0x14d), LCIDConversion(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void DDEExecute([In] int Channel, [In, MarshalAs(UnmanagedType.BStr)] string String);
+        [LCIDConversion(2), DispId(0x14e), MethodImpl(MethodImplOptions.InternalCall)]
+        int DDEInitiate([In, MarshalAs(UnmanagedType.BStr)] string App, [In, MarshalAs(UnmanagedType.BStr)] string Topic);
+        [DispId(0x14f), LCIDConversion(3), MethodImpl(MethodImplOptions.InternalCall)]
+        void DDEPoke([In] int Channel, [In, MarshalAs(UnmanagedType.Struct)] object Item, [In, MarshalAs(UnmanagedType.Struct)] object Data);
+        [DispId(0x150), LCIDConversion(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DDERequest([In] int Channel, [In, MarshalAs(UnmanagedType.BStr)] string Item);
+        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x151)]
+        void DDETerminate([In] int Channel);
+        [DispId(1), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object Evaluate([In, MarshalAs(UnmanagedType.Struct)] object Name);
+        [LCIDConversion(1), DispId(-5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object _Evaluate([In, MarshalAs(UnmanagedType.Struct)] object Name);
+        [LCIDConversion(1), DispId(350), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ExecuteExcel4Macro([In, MarshalAs(UnmanagedType.BStr)] string String);
+        [LCIDConversion(30), DispId(0x2fe), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Range Intersect([In, MarshalAs(UnmanagedType.Interface)] Range Arg1, [In, MarshalAs(UnmanagedType.Interface)] Range Arg2, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg4, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg5, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg6, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg7, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg8, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg9, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg10, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg11, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg12, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg13, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg14, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg15, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg16, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg17, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg18, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg19, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg20, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg21, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg22, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg23, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg24, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg25, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg26, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg27, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg28, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg29, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg30);
+        [DispId(0x103), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object Run([In, MarshalAs(UnmanagedType.Struct), Optional] object Macro, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg1, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg2, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg4, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg5, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg6, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg7, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg8, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg9, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg10, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg11, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg12, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg13, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg14, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg15, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg16, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg17, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg18, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg19, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg20, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg21, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg22, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg23, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg24, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg25, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg26, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg27, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg28, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg29, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg30);
+        [DispId(0x326), MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0x1f), TypeLibFunc(0x400)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object _Run2([In, Optional, MarshalAs(UnmanagedType.Struct)] object Macro, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg1, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg2, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg4, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg5, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg6, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg7, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg8, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg9, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg10, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg11, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg12, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg13, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg14, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg15, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg16, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg17, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg18, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg19, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg20, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg21, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg22, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg23, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg24, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg25, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg26, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg27, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg28, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg29, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg30);
+        [DispId(0x17f), LCIDConversion(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SendKeys([In, MarshalAs(UnmanagedType.Struct)] object Keys, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Wait);
+        [DispId(0x308), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Menu get_ShortcutMenus([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(30), DispId(0x30b)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Range Union([In, MarshalAs(UnmanagedType.Interface)] Range Arg1, [In, MarshalAs(UnmanagedType.Interface)] Range Arg2, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg4, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg5, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg6, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg7, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg8, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg9, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg10, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg11, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg12, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg13, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg14, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg15, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg16, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg17, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg18, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg19, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg20, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg21, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg22, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg23, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg24, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg25, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg26, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg27, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg28, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg29, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg30);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x447), LCIDConversion(1)]
+        void ActivateMicrosoftApp([In] XlMSApplication Index);
+        [LCIDConversion(3), DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]
+        void AddChartAutoFormat([In, MarshalAs(UnmanagedType.Struct)] object Chart, [In, MarshalAs(UnmanagedType.BStr)] string Name, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Description);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(2), DispId(780)]
+        void AddCustomList([In, MarshalAs(UnmanagedType.Struct)] object ListArray, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ByRow);
+        [LCIDConversion(1), DispId(0x13d), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_Caller([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43e), LCIDConversion(1)]
+        double CentimetersToPoints([In] double Centimeters);
+        [LCIDConversion(3), DispId(0x1f9), MethodImpl(MethodImplOptions.InternalCall)]
+        bool CheckSpelling([In, MarshalAs(UnmanagedType.BStr)] string Word, [MarshalAs(UnmanagedType.Struct), Optional, In] object CustomDictionary, [MarshalAs(UnmanagedType.Struct), Optional, In] object IgnoreUppercase);
+        [LCIDConversion(1), SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x141)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_ClipboardFormats([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(5), DispId(0x145)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ConvertFormula([In, MarshalAs(UnmanagedType.Struct)] object Formula, [In] XlReferenceStyle FromReferenceStyle, [MarshalAs(UnmanagedType.Struct), In, Optional] object ToReferenceStyle, [MarshalAs(UnmanagedType.Struct), Optional, In] object ToAbsolute, [MarshalAs(UnmanagedType.Struct), Optional, In] object RelativeTo);
+        [DispId(0x6f6), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        void Dummy1();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f7), TypeLibFunc(0x40)]
+        void Dummy2();
+        [DispId(0x6f8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        void Dummy3();
+        [DispId(0x6f9), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        void Dummy4();
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fa)]
+        void Dummy5();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fb), TypeLibFunc(0x40)]
+        void Dummy6();
+        [DispId(0x6fc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        void Dummy7();
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fd)]
+        void Dummy8();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x6fe)]
+        void Dummy9();
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6ff)]
+        void Dummy10();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x700)]
+        void Dummy11();
+        [DispId(0xd9), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void DeleteChartAutoFormat([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(1), DispId(0x30f)]
+        void DeleteCustomList([In] int ListNum);
+        [LCIDConversion(0), DispId(0x15d), MethodImpl(MethodImplOptions.InternalCall)]
+        void DoubleClick();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3a3), LCIDConversion(2), SpecialName]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_FileConverters([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index1, [Optional, MarshalAs(UnmanagedType.Struct), In] object Index2);
+        [TypeLibFunc(0x440), LCIDConversion(0), MethodImpl(MethodImplOptions.InternalCall), DispId(0x42c)]
+        void _FindFile();
+        [DispId(0x312), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object GetCustomListContents([In] int ListNum);
+        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x311)]
+        int GetCustomListNum([In, MarshalAs(UnmanagedType.Struct)] object ListArray);
+        [LCIDConversion(5), MethodImpl(MethodImplOptions.InternalCall), DispId(0x433)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object GetOpenFilename([In, MarshalAs(UnmanagedType.Struct), Optional] object FileFilter, [MarshalAs(UnmanagedType.Struct), Optional, In] object FilterIndex, [Optional, MarshalAs(UnmanagedType.Struct), In] object Title, [Optional, MarshalAs(UnmanagedType.Struct), In] object ButtonText, [MarshalAs(UnmanagedType.Struct), Optional, In] object MultiSelect);
+        [DispId(0x434), LCIDConversion(5), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object GetSaveAsFilename([In, Optional, MarshalAs(UnmanagedType.Struct)] object InitialFilename, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FileFilter, [In, Optional, MarshalAs(UnmanagedType.Struct)] object FilterIndex, [Optional, MarshalAs(UnmanagedType.Struct), In] object Title, [Optional, In, MarshalAs(UnmanagedType.Struct)] object ButtonText);
+        [DispId(0x1db), LCIDConversion(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void Goto([In, Optional, MarshalAs(UnmanagedType.Struct)] object Reference, [Optional, MarshalAs(UnmanagedType.Struct), In] object Scroll);
+        [LCIDConversion(2), DispId(0x162), MethodImpl(MethodImplOptions.InternalCall)]
+        void Help([In, MarshalAs(UnmanagedType.Struct), Optional] object HelpFile, [MarshalAs(UnmanagedType.Struct), Optional, In] object HelpContextID);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(1), DispId(0x43f)]
+        double InchesToPoints([In] double Inches);
+        [LCIDConversion(8), DispId(0x165), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object InputBox([In, MarshalAs(UnmanagedType.BStr)] string Prompt, [MarshalAs(UnmanagedType.Struct), Optional, In] object Title, [MarshalAs(UnmanagedType.Struct), Optional, In] object Default, [MarshalAs(UnmanagedType.Struct), Optional, In] object Left, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Top, [Optional, In, MarshalAs(UnmanagedType.Struct)] object HelpFile, [Optional, MarshalAs(UnmanagedType.Struct), In] object HelpContextID, [MarshalAs(UnmanagedType.Struct), Optional, In] object Type);
+        [SpecialName, DispId(0x16a), MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(1)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_International([In, MarshalAs(UnmanagedType.Struct), Optional] object Index);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(10), DispId(0x46f)]
+        void MacroOptions([In, MarshalAs(UnmanagedType.Struct), Optional] object Macro, [MarshalAs(UnmanagedType.Struct), In, Optional] object Description, [In, MarshalAs(UnmanagedType.Struct), Optional] object HasMenu, [In, MarshalAs(UnmanagedType.Struct), Optional] object MenuText, [MarshalAs(UnmanagedType.Struct), In, Optional] object HasShortcutKey, [MarshalAs(UnmanagedType.Struct), In, Optional] object ShortcutKey, [MarshalAs(UnmanagedType.Struct), Optional, In] object Category, [In, MarshalAs(UnmanagedType.Struct), Optional] object StatusBar, [MarshalAs(UnmanagedType.Struct), Optional, In] object HelpContextID, [In, MarshalAs(UnmanagedType.Struct), Optional] object HelpFile);
+        [DispId(0x3b1), LCIDConversion(0), MethodImpl(MethodImplOptions.InternalCall)]
+        void MailLogoff();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3af), LCIDConversion(3)]
+        void MailLogon([Optional, MarshalAs(UnmanagedType.Struct), In] object Name, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Password, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DownloadNewMail);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0), DispId(0x3cc)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Workbook NextLetter();
+        [LCIDConversion(2), DispId(0x272), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKey([In, MarshalAs(UnmanagedType.BStr)] string Key, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Procedure);
+        [DispId(0x301), LCIDConversion(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnRepeat([In, MarshalAs(UnmanagedType.BStr)] string Text, [In, MarshalAs(UnmanagedType.BStr)] string Procedure);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x270), LCIDConversion(4)]
+        void OnTime([In, MarshalAs(UnmanagedType.Struct)] object EarliestTime, [In, MarshalAs(UnmanagedType.BStr)] string Procedure, [In, MarshalAs(UnmanagedType.Struct), Optional] object LatestTime, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Schedule);
+        [LCIDConversion(2), DispId(0x302), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnUndo([In, MarshalAs(UnmanagedType.BStr)] string Text, [In, MarshalAs(UnmanagedType.BStr)] string Procedure);
+        [DispId(0x17a), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_PreviousSelections([In, MarshalAs(UnmanagedType.Struct), Optional] object Index);
+        [DispId(0x12e), MethodImpl(MethodImplOptions.InternalCall)]
+        void Quit();
+        [LCIDConversion(2), DispId(0x305), MethodImpl(MethodImplOptions.InternalCall)]
+        void RecordMacro([MarshalAs(UnmanagedType.Struct), In, Optional] object BasicCode, [MarshalAs(UnmanagedType.Struct), Optional, In] object XlmCode);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, LCIDConversion(2), DispId(0x307)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_RegisteredFunctions([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index1, [In, MarshalAs(UnmanagedType.Struct), Optional] object Index2);
+        [LCIDConversion(1), DispId(30), MethodImpl(MethodImplOptions.InternalCall)]
+        bool RegisterXLL([In, MarshalAs(UnmanagedType.BStr)] string Filename);
+        [LCIDConversion(0), MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
+        void Repeat();
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0), DispId(0x3a0), TypeLibFunc(0x40)]
+        void ResetTipWizard();
+        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11b), TypeLibFunc(0x40)]
+        void Save([MarshalAs(UnmanagedType.Struct), In, Optional] object Filename);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd4), LCIDConversion(1)]
+        void SaveWorkspace([MarshalAs(UnmanagedType.Struct), Optional, In] object Filename);
+        [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetDefaultChart([MarshalAs(UnmanagedType.Struct), In, Optional] object FormatName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Gallery);
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0), DispId(0x12f)]
+        void Undo();
+        [DispId(788), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void Volatile([MarshalAs(UnmanagedType.Struct), In, Optional] object Volatile);
+        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x189), TypeLibFunc(0x440)]
+        void _Wait([In, MarshalAs(UnmanagedType.Struct)] object Time);
+        [LCIDConversion(30), TypeLibFunc(0x440), DispId(0xa9), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object _WSFunction([In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg1, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg2, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg3, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg4, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg5, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg6, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg7, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg8, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg9, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg10, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg11, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg12, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg13, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg14, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg15, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg16, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg17, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg18, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg19, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg20, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg21, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg22, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg23, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg24, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg25, [In, MarshalAs(UnmanagedType.Struct), Optional] object Arg26, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg27, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg28, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg29, [In, MarshalAs(UnmanagedType.Struct), Optional] object Arg30);
+        [DispId(0x6ea), MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(1)]
+        bool Wait([In, MarshalAs(UnmanagedType.Struct)] object Time);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x703)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetPhonetic([MarshalAs(UnmanagedType.Struct), In, Optional] object Text);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x70b)]
+        void Dummy12();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x70d)]
+        void CalculateFull();
+        [LCIDConversion(0), DispId(0x6eb), MethodImpl(MethodImplOptions.InternalCall)]
+        bool FindFile();
+    }
+
+    [ComImport, Guid("000208D5-0000-0000-C000-000000000046"), CoClass(typeof(ApplicationClass))]
+    public interface Application : _Application, AppEvents_Event
+    {
+    }
+}
