@@ -22,8 +22,7 @@ namespace Stubs
 
         delegate int QueryInterfaceMethod(IntPtr self, ref Guid iid, out IntPtr ppv);
         delegate int CountMethod(IntPtr self);
-        delegate int GetConnectionInterfaceMethod(IntPtr self, out Guid iid);
-        delegate int PointerOutMethod(IntPtr self, out IntPtr result);
+        delegate int UnusedMethod(IntPtr self, IntPtr argument);
         delegate int AdviseMethod(IntPtr self, IntPtr sink, out int cookie);
         delegate int UnadviseMethod(IntPtr self, int cookie);
 
@@ -34,11 +33,11 @@ namespace Stubs
             new QueryInterfaceMethod(QueryInterface),
             new CountMethod(AddRef),
             new CountMethod(Release),
-            new GetConnectionInterfaceMethod(GetConnectionInterface),
-            new PointerOutMethod(NotImplemented),
+            new UnusedMethod(NotImplemented),   // GetConnectionInterface
+            new UnusedMethod(NotImplemented),   // GetConnectionPointContainer
             new AdviseMethod(Advise),
             new UnadviseMethod(Unadvise),
-            new PointerOutMethod(NotImplemented),
+            new UnusedMethod(NotImplemented),   // EnumConnections
         };
         static readonly IntPtr vtable = BuildVtable();
 
@@ -137,15 +136,8 @@ namespace Stubs
             return E_NOINTERFACE;
         }
 
-        static int GetConnectionInterface(IntPtr self, out Guid iid)
+        static int NotImplemented(IntPtr self, IntPtr argument)
         {
-            iid = Host(self).sourceIid;
-            return S_OK;
-        }
-
-        static int NotImplemented(IntPtr self, out IntPtr result)
-        {
-            result = IntPtr.Zero;
             return E_NOTIMPL;
         }
 
