@@ -17,8 +17,9 @@ namespace Excel {
         object Parent { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         /// <summary>
         /// Arguments left out must be passed as Type.Missing so each VARIANT arrives as an omitted
-        /// parameter.
+        /// parameter. LCIDConversion(3) passes the caller's locale ID after Count.
         /// </summary>
+        [LCIDConversion(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Module Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Before, [In, Optional, MarshalAs(UnmanagedType.Struct)] object After, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Count);
