@@ -6,7 +6,7 @@ namespace Excel
     /// The source interface of the application's events: the spreadsheet application calls these
     /// methods on every sink advised on its connection point for this IID.
     /// </summary>
-    [ComImport, Guid("00024413-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("00024413-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface AppEvents
     {
         void NewWorkbook([In, MarshalAs(UnmanagedType.Interface)] Workbook Wb);
@@ -79,7 +79,7 @@ namespace Excel
     /// Adds and removes handlers of AppEvents; on a COM object the runtime hands these calls to
     /// AppEvents_EventProvider.
     /// </summary>
-    [ComEventInterface(typeof(AppEvents), typeof(AppEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(AppEvents), typeof(AppEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface AppEvents_Event
     {
         void add_NewWorkbook(AppEvents_NewWorkbookEventHandler handler);

@@ -4,9 +4,9 @@ namespace Excel {
     
     
     [ComImport]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("000208A1-0000-0000-C000-000000000046")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Arcs : System.Collections.IEnumerable {
         
         [DispId(148)]
@@ -32,7 +32,7 @@ namespace Excel {
             get;
         }
         
-        [TypeLibFunc(((short)(1089)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [DispId(65539)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy3();
@@ -89,7 +89,7 @@ namespace Excel {
             set;
         }
         
-        [TypeLibFunc(((short)(1089)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [DispId(65548)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy12();
@@ -116,19 +116,19 @@ namespace Excel {
             set;
         }
         
-        [TypeLibFunc(((short)(1089)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [DispId(65551)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy15();
         
         [DispId(596)]
         string OnAction {
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(596)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(596)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
@@ -179,7 +179,7 @@ namespace Excel {
             set;
         }
         
-        [TypeLibFunc(((short)(1089)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [DispId(65558)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy22();
@@ -387,7 +387,7 @@ namespace Excel {
             get;
         }
         
-        [TypeLibFunc(((short)(1089)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [DispId(65579)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy43();
@@ -414,7 +414,7 @@ namespace Excel {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         object Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +

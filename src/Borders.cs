@@ -6,8 +6,8 @@ using System.Runtime.InteropServices;
 namespace Excel
 {
 	[Guid("00020855-0000-0000-C000-000000000046")]
-	[InterfaceType(2)]
-	[TypeLibType(4096)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface Borders : IEnumerable
 	{
@@ -98,7 +98,7 @@ namespace Excel
 
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		IEnumerator GetEnumerator();
 
@@ -133,7 +133,7 @@ namespace Excel
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		[DispId(0)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[SpecialName]
 		Border get__Default([In] XlBordersIndex Index);
 	}

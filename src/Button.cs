@@ -4,9 +4,9 @@ namespace Excel {
     using System.Runtime.CompilerServices;
     
     
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("0002087D-0000-0000-C000-000000000046")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface Button {
         
@@ -54,12 +54,12 @@ namespace Excel {
         
         [DispId(596)]
         string OnAction {
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [DispId(596)]
             get;
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Excel
 {
-	[ComImport, InterfaceType(2), TypeLibType(4096), Guid("00024420-0000-0000-C000-000000000046")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("00024420-0000-0000-C000-000000000046")]
 	public interface CalculatedFields : System.Collections.IEnumerable
 	{
 		[DispId(148)]
@@ -34,16 +34,16 @@ namespace Excel
 		Excel.PivotField Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		[DispId(0), IndexerName("_Default")]
-		Excel.PivotField this[[In, MarshalAs(UnmanagedType.Struct)] object Field] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(1024)]
+		Excel.PivotField this[[In, MarshalAs(UnmanagedType.Struct)] object Field] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get; }
 
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(1024), DispId(-4)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		System.Collections.IEnumerator GetEnumerator();
 	}
 
-	[ComImport, InterfaceType(2), TypeLibType(4096), Guid("00024421-0000-0000-C000-000000000046")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("00024421-0000-0000-C000-000000000046")]
 	public interface CalculatedItems : System.Collections.IEnumerable
 	{
 		[DispId(148)]
@@ -73,16 +73,16 @@ namespace Excel
 		Excel.PivotItem Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		[DispId(0), IndexerName("_Default")]
-		Excel.PivotItem this[[In, MarshalAs(UnmanagedType.Struct)] object Field] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(1024)]
+		Excel.PivotItem this[[In, MarshalAs(UnmanagedType.Struct)] object Field] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get; }
 
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(1024), DispId(-4)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		System.Collections.IEnumerator GetEnumerator();
 	}
 
-	[ComImport, TypeLibType(4288), Guid("000C0311-0000-0000-C000-000000000046")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("000C0311-0000-0000-C000-000000000046")]
 	public interface CalloutFormat : Office._IMsoDispObj
 	{
 		[DispId(1610743808)]

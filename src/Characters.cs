@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace Excel
 {
 	[ComImport, Guid("00020878-0000-0000-C000-000000000046")]
-	[InterfaceType(2)]
-	[TypeLibType(4096)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface Characters
 	{
 		[DispId(148)]

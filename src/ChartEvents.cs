@@ -6,7 +6,7 @@ namespace Excel
     /// The source interface of a chart's events: the spreadsheet application calls these methods on
     /// every sink advised on its connection point for this IID.
     /// </summary>
-    [ComImport, Guid("0002440F-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("0002440F-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ChartEvents
     {
         void Activate();
@@ -55,7 +55,7 @@ namespace Excel
     /// Adds and removes handlers of ChartEvents; on a COM object the runtime hands these calls to
     /// ChartEvents_EventProvider.
     /// </summary>
-    [ComEventInterface(typeof(ChartEvents), typeof(ChartEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(ChartEvents), typeof(ChartEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ChartEvents_Event
     {
         void add_Activate(ChartEvents_ActivateEventHandler handler);

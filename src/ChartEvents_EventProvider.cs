@@ -6,7 +6,7 @@ namespace Excel
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    [TypeLibType((short) 0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     internal sealed partial class ChartEvents_EventProvider : ChartEvents_Event, IDisposable
     {
         /// <summary>

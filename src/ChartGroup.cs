@@ -7,8 +7,8 @@ namespace Excel {
 
     [ComImport()]
     [Guid("00020859-0000-0000-C000-000000000046")]
-    [TypeLibType((System.Int16)4096)]
-    [InterfaceType((System.Int16)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ChartGroup {
 
         [DispId(148)]
@@ -201,11 +201,11 @@ namespace Excel {
 
         [DispId(109)]
         int SubType {
-            [TypeLibFunc((System.Int16)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(109)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc((System.Int16)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(109)]
             [param: In()]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -214,12 +214,12 @@ namespace Excel {
 
         [DispId(108)]
         int Type {
-            [TypeLibFunc((System.Int16)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(108)]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             get;
             [DispId(108)]
-            [TypeLibFunc((System.Int16)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             set;

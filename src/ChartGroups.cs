@@ -8,8 +8,8 @@ namespace Excel {
 
     [ComImport()]
     [Guid("0002085A-0000-0000-C000-000000000046")]
-    [TypeLibType((System.Int16)4096)]
-    [InterfaceType((System.Int16)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ChartGroups : IEnumerable {
         [DispId(148)]
         Application Application {
@@ -49,7 +49,7 @@ namespace Excel {
             [MarshalAs(UnmanagedType.Struct)]
             object Index);
 
-        [TypeLibFunc((System.Int16)1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

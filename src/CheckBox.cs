@@ -3,8 +3,8 @@ namespace Excel {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0002087F-0000-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface CheckBox {
         
         [System.Runtime.InteropServices.DispIdAttribute(148)]

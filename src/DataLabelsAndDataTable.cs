@@ -10,7 +10,7 @@ namespace Excel
     /// here does not matter, but each DispId must match the one the application uses. TypeLibType
     /// 4096 marks the interface as dispatchable.
     /// </summary>
-    [ComImport(), Guid("000208B3-0000-0000-C000-000000000046"), TypeLibType(((short)(4096))), InterfaceType(((short)(2)))]
+    [ComImport(), Guid("000208B3-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DataLabels : IEnumerable
     {
         /// <summary>
@@ -19,22 +19,22 @@ namespace Excel
         /// method, so this COM-bound version is the one called. The marshaler's assembly-qualified
         /// name has to load at run time, or enumeration fails.
         /// </summary>
-        [DispId(-4), TypeLibFunc(((short)(1024))), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>
         /// Flags 1089 mark these members restricted, hidden and nonbrowsable. They take and return
         /// nothing and only keep their DispIds declared.
         /// </summary>
-        [TypeLibFunc(((short)(1089))), DispId(0x10009), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0x10009), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy9();
-        [TypeLibFunc(((short)(1089))), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1000a)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1000a)]
         void _Dummy10();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(((short)(1089))), DispId(0x1000d)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0x1000d)]
         void _Dummy13();
-        [TypeLibFunc(((short)(1089))), DispId(0x10010), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0x10010), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy16();
-        [TypeLibFunc(((short)(1089))), DispId(0x10011), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0x10011), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy17();
         /// <summary>
         /// Application, Creator and Parent use the same DispIds (0x94, 0x95, 150) in DataTable.
@@ -118,7 +118,7 @@ namespace Excel
     /// Uses the same dispatch-only binding as DataLabels but has no enumerator, so it cannot be
     /// used in foreach.
     /// </summary>
-    [ComImport(), Guid("00020843-0000-0000-C000-000000000046"), TypeLibType(((short)(4096))), InterfaceType(((short)(2)))]
+    [ComImport(), Guid("00020843-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DataTable
     {
         [DispId(0x94)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Excel
 {
-	[ComImport, Guid("000208C4-0000-0000-C000-000000000046"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+	[ComImport, Guid("000208C4-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface DropLines
 	{
 		[DispId(0x94)]
@@ -49,7 +49,7 @@ namespace Excel
 		object Delete();
 	}
 
-	[ComImport, Guid("00020883-0000-0000-C000-000000000046"), TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+	[ComImport, Guid("00020883-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface EditBox
 	{
 		[DispId(0x94)]
@@ -152,10 +152,10 @@ namespace Excel
 		[DispId(0x254)]
 		string OnAction
 		{
-			[DispId(0x254), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+			[DispId(0x254), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
-			[DispId(0x254), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+			[DispId(0x254), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In, MarshalAs(UnmanagedType.BStr)]
 			set;
 		}

@@ -5,8 +5,8 @@ namespace Excel {
     
     
     [Guid("0002443C-0000-0000-C000-000000000046")]
-    [InterfaceType(2)]
-    [TypeLibType(0x1000)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("_Default")]
     [ComImport()]
     public interface GroupShapes : System.Collections.IEnumerable {
@@ -46,14 +46,14 @@ namespace Excel {
         [return: MarshalAs(UnmanagedType.Interface)]
         Excel.Shape Item([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Excel.Shape _Default([MarshalAs(UnmanagedType.Struct)] [In()] object Index);
         
         [DispId(-4)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();

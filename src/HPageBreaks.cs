@@ -4,8 +4,8 @@ namespace Excel {
     
     
     [Guid("00024404-0000-0000-C000-000000000046")]
-    [InterfaceType(2)]
-    [TypeLibType(0x1000)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HPageBreaks : System.Collections.IEnumerable {
         
@@ -47,7 +47,7 @@ namespace Excel {
             get;
         }
         
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [SpecialName()]
         [DispId(0)]
@@ -55,7 +55,7 @@ namespace Excel {
         Excel.HPageBreak get__Default([In()] int Index);
         
         [DispId(-4)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();

@@ -4,8 +4,8 @@ namespace Excel {
     
     
     [Guid("000208C2-0000-0000-C000-000000000046")]
-    [InterfaceType(2)]
-    [TypeLibType(0x1000)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HiLoLines {
         

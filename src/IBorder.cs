@@ -4,7 +4,7 @@ namespace Excel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("00020854-0001-0000-C000-000000000046"), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("00020854-0001-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface IBorder
     {
         [DispId(148)]

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Excel
 {
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4112)]
+    [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("0002086F-0001-0000-C000-000000000046")]
     public interface IDrawingObjects : IEnumerable
     {
@@ -33,7 +33,7 @@ namespace Excel
             get;
         }
 
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy3();
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -74,7 +74,7 @@ namespace Excel
             set;
         }
 
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy12();
         [DispId(127)]
@@ -97,17 +97,17 @@ namespace Excel
             set;
         }
 
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy15();
         [DispId(596)]
         string OnAction
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -152,7 +152,7 @@ namespace Excel
             set;
         }
 
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy22();
         [DispId(558)]
@@ -202,7 +202,7 @@ namespace Excel
             set;
         }
 
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy28();
         [DispId(1063)]
@@ -309,11 +309,11 @@ namespace Excel
         [DispId(0)]
         int _Default
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [param: In]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
         }
@@ -376,7 +376,7 @@ namespace Excel
             get;
         }
 
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy47();
         [DispId(860)]
@@ -442,12 +442,12 @@ namespace Excel
         }
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _Dummy54();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object List([In][Optional][MarshalAs(UnmanagedType.Struct)] object Index);
-        [TypeLibFunc(1089)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy56();
         [DispId(847)]
@@ -653,7 +653,7 @@ namespace Excel
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object LinkCombo([In][Optional][MarshalAs(UnmanagedType.Struct)] object Link);
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

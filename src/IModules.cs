@@ -3,7 +3,7 @@ namespace Excel {
     using System.Runtime.InteropServices;
 
     // MIDL_INTERFACE("000208AE-0001-0000-C000-000000000046")
-    [ComImport, Guid("000208AE-0001-0000-C000-000000000046"), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("000208AE-0001-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface IModules : System.Collections.IEnumerable {
         /// <summary>
         /// Members are declared in vtable order, and ComImport calls bind by slot position, so
@@ -41,7 +41,7 @@ namespace Excel {
         /// <summary>
         /// This member only holds a vtable slot; removing it shifts every member below it.
         /// </summary>
-        [TypeLibFunc(0x441), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void _Dummy7();
         [DispId(170)]
         object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall)]
@@ -55,15 +55,15 @@ namespace Excel {
         /// foreach walk the collection.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
-        [LCIDConversion(7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x440)]
+        [LCIDConversion(7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _PrintOut([In, Optional, MarshalAs(UnmanagedType.Struct)] object From, [In, Optional, MarshalAs(UnmanagedType.Struct)] object To, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Copies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Preview, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ActivePrinter, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrintToFile, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Collate);
         /// <summary>
         /// This member also only holds a vtable slot and must stay in place.
         /// </summary>
-        [TypeLibFunc(0x441), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy12();
         [LCIDConversion(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -79,7 +79,7 @@ namespace Excel {
         object Visible { [MethodImpl(MethodImplOptions.InternalCall)] [LCIDConversion(0)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall)] [LCIDConversion(0)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         object get__Default([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// The locale ID goes after PrToFileName, at index 8. _PrintOut lacks that parameter, so

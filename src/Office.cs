@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace Office
 {
-    [ComImport, Guid("000C0300-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("000C0300-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IMsoDispObj
     {
     }

@@ -6,7 +6,7 @@ namespace Excel
     /// The source interface of a query table or pivot cache refresh's events: the spreadsheet
     /// application calls these methods on every sink advised on its connection point for this IID.
     /// </summary>
-    [ComImport, Guid("0002441B-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("0002441B-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface RefreshEvents
     {
         void BeforeRefresh([In] ref bool Cancel);
@@ -22,7 +22,7 @@ namespace Excel
     /// Adds and removes handlers of RefreshEvents; on a COM object the runtime hands these calls to
     /// RefreshEvents_EventProvider.
     /// </summary>
-    [ComEventInterface(typeof(RefreshEvents), typeof(RefreshEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(RefreshEvents), typeof(RefreshEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface RefreshEvents_Event
     {
         void add_BeforeRefresh(RefreshEvents_BeforeRefreshEventHandler handler);

@@ -8,7 +8,7 @@ namespace Excel
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("00020885-0000-0000-C000-000000000046")]
     [DefaultMember("_Default")]
@@ -170,12 +170,12 @@ namespace Excel
             [DispId(596)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             set;
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             [DispId(596)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -271,12 +271,12 @@ namespace Excel
         int _Default
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(0)]
             [param: In]
             set;
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [DispId(0)]
             get;
         }

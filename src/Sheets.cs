@@ -8,7 +8,7 @@ namespace Excel
     /// Dual, dispatchable interface, so calls bind through the vtable. Members must stay in the
     /// type library's order; reordering, inserting or removing one shifts every later slot.
     /// </summary>
-    [ComImport, Guid("000208D7-0000-0000-C000-000000000046"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("000208D7-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Sheets : IEnumerable
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace Excel
         /// Default member (DISPID 0), flagged non-browsable; the indexer below is the visible way
         /// to reach a sheet.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc((short) 0x400)]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get__Default([In, MarshalAs(UnmanagedType.Struct)] object Index);
         [DispId(0x94)]
@@ -43,7 +43,7 @@ namespace Excel
         /// DISPID_NEWENUM. The custom marshaler wraps the returned IEnumVARIANT as an IEnumerator,
         /// which is what lets foreach walk the sheets.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(150)]
@@ -57,7 +57,7 @@ namespace Excel
         /// Hidden, non-browsable form of PrintOut without PrToFileName. Its locale ID goes in
         /// position seven, after Collate.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(7), DispId(0x389), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(7), DispId(0x389), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _PrintOut([In, Optional, MarshalAs(UnmanagedType.Struct)] object From, [In, Optional, MarshalAs(UnmanagedType.Struct)] object To, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Copies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Preview, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ActivePrinter, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrintToFile, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Collate);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x227), LCIDConversion(2)]
         void Copy([In, Optional, MarshalAs(UnmanagedType.Struct)] object Before, [In, Optional, MarshalAs(UnmanagedType.Struct)] object After);

@@ -6,7 +6,7 @@ namespace Excel
     /// The source interface of a workbook's events: the spreadsheet application calls these methods
     /// on every sink advised on its connection point for this IID.
     /// </summary>
-    [ComImport, Guid("00024412-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("00024412-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface WorkbookEvents
     {
         void Activate();
@@ -35,7 +35,7 @@ namespace Excel
     /// Adds and removes handlers of WorkbookEvents; on a COM object the runtime hands these calls
     /// to WorkbookEvents_EventProvider.
     /// </summary>
-    [ComEventInterface(typeof(WorkbookEvents), typeof(WorkbookEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(WorkbookEvents), typeof(WorkbookEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface WorkbookEvents_Event
     {
         void add_Activate(WorkbookEvents_ActivateEventHandler handler);

@@ -9,7 +9,7 @@ namespace Excel
     /// Declares the members of ApplicationClass, with the same attributes: the class has no class
     /// interface, so callers reach them through this interface.
     /// </summary>
-    [ComImport, Guid("000208D5-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("000208D5-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _Application
     {
         [LCIDConversion(0), DispId(0x117), MethodImpl(MethodImplOptions.InternalCall)]
@@ -28,7 +28,7 @@ namespace Excel
         [DispId(1), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Evaluate([In, MarshalAs(UnmanagedType.Struct)] object Name);
-        [LCIDConversion(1), DispId(-5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)]
+        [LCIDConversion(1), DispId(-5), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object _Evaluate([In, MarshalAs(UnmanagedType.Struct)] object Name);
         [LCIDConversion(1), DispId(350), MethodImpl(MethodImplOptions.InternalCall)]
@@ -40,12 +40,12 @@ namespace Excel
         [DispId(0x103), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Run([In, MarshalAs(UnmanagedType.Struct), Optional] object Macro, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg1, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg2, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg4, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg5, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg6, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg7, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg8, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg9, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg10, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg11, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg12, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg13, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg14, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg15, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg16, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg17, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg18, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg19, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg20, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg21, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg22, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg23, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg24, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg25, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg26, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg27, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg28, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg29, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg30);
-        [DispId(0x326), MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0x1f), TypeLibFunc(0x400)]
+        [DispId(0x326), MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0x1f), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object _Run2([In, Optional, MarshalAs(UnmanagedType.Struct)] object Macro, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg1, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg2, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg3, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg4, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg5, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg6, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg7, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg8, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg9, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg10, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg11, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg12, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg13, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg14, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg15, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg16, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg17, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg18, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg19, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg20, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg21, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg22, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg23, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg24, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg25, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg26, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg27, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg28, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg29, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg30);
         [DispId(0x17f), LCIDConversion(2), MethodImpl(MethodImplOptions.InternalCall)]
         void SendKeys([In, MarshalAs(UnmanagedType.Struct)] object Keys, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Wait);
-        [DispId(0x308), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), SpecialName]
+        [DispId(0x308), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         Menu get_ShortcutMenus([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(30), DispId(0x30b)]
@@ -70,27 +70,27 @@ namespace Excel
         [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(5), DispId(0x145)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ConvertFormula([In, MarshalAs(UnmanagedType.Struct)] object Formula, [In] XlReferenceStyle FromReferenceStyle, [MarshalAs(UnmanagedType.Struct), In, Optional] object ToReferenceStyle, [MarshalAs(UnmanagedType.Struct), Optional, In] object ToAbsolute, [MarshalAs(UnmanagedType.Struct), Optional, In] object RelativeTo);
-        [DispId(0x6f6), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6f6), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Dummy1();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f7), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f7), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Dummy2();
-        [DispId(0x6f8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x6f8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Dummy3();
-        [DispId(0x6f9), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6f9), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Dummy4();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fa)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fa)]
         void Dummy5();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fb), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fb), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Dummy6();
-        [DispId(0x6fc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x6fc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Dummy7();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fd)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6fd)]
         void Dummy8();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x6fe)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6fe)]
         void Dummy9();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6ff)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6ff)]
         void Dummy10();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x700)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x700)]
         void Dummy11();
         [DispId(0xd9), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
         void DeleteChartAutoFormat([In, MarshalAs(UnmanagedType.BStr)] string Name);
@@ -101,7 +101,7 @@ namespace Excel
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3a3), LCIDConversion(2), SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_FileConverters([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index1, [Optional, MarshalAs(UnmanagedType.Struct), In] object Index2);
-        [TypeLibFunc(0x440), LCIDConversion(0), MethodImpl(MethodImplOptions.InternalCall), DispId(0x42c)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), LCIDConversion(0), MethodImpl(MethodImplOptions.InternalCall), DispId(0x42c)]
         void _FindFile();
         [DispId(0x312), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -157,9 +157,9 @@ namespace Excel
         bool RegisterXLL([In, MarshalAs(UnmanagedType.BStr)] string Filename);
         [LCIDConversion(0), MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         void Repeat();
-        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0), DispId(0x3a0), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(0), DispId(0x3a0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ResetTipWizard();
-        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11b), TypeLibFunc(0x40)]
+        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x11b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Save([MarshalAs(UnmanagedType.Struct), In, Optional] object Filename);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd4), LCIDConversion(1)]
         void SaveWorkspace([MarshalAs(UnmanagedType.Struct), Optional, In] object Filename);
@@ -169,9 +169,9 @@ namespace Excel
         void Undo();
         [DispId(788), LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall)]
         void Volatile([MarshalAs(UnmanagedType.Struct), In, Optional] object Volatile);
-        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x189), TypeLibFunc(0x440)]
+        [LCIDConversion(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x189), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _Wait([In, MarshalAs(UnmanagedType.Struct)] object Time);
-        [LCIDConversion(30), TypeLibFunc(0x440), DispId(0xa9), MethodImpl(MethodImplOptions.InternalCall)]
+        [LCIDConversion(30), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xa9), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object _WSFunction([In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg1, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg2, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg3, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg4, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg5, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg6, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg7, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg8, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg9, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg10, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg11, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg12, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg13, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg14, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg15, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg16, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Arg17, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg18, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg19, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg20, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg21, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg22, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg23, [MarshalAs(UnmanagedType.Struct), Optional, In] object Arg24, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg25, [In, MarshalAs(UnmanagedType.Struct), Optional] object Arg26, [MarshalAs(UnmanagedType.Struct), In, Optional] object Arg27, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg28, [Optional, MarshalAs(UnmanagedType.Struct), In] object Arg29, [In, MarshalAs(UnmanagedType.Struct), Optional] object Arg30);
         [DispId(0x6ea), MethodImpl(MethodImplOptions.InternalCall), LCIDConversion(1)]
@@ -179,7 +179,7 @@ namespace Excel
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x703)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetPhonetic([MarshalAs(UnmanagedType.Struct), In, Optional] object Text);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x70b)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x70b)]
         void Dummy12();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x70d)]
         void CalculateFull();

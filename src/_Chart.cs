@@ -8,7 +8,7 @@ namespace Excel
     /// Declares the members of ChartClass, with the same attributes: the class has no class
     /// interface, so callers reach them through this interface.
     /// </summary>
-    [ComImport, Guid("000208D6-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("000208D6-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _Chart
     {
         [DispId(0x130), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), LCIDConversion(0)]

@@ -10,7 +10,7 @@ namespace Excel
 	/// Declares the members of GlobalClass, with the same attributes: the class has no class
 	/// interface, so callers reach them through this interface.
 	/// </summary>
-	[ComImport, Guid("000208D9-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+	[ComImport, Guid("000208D9-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _Global
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), LCIDConversion(0), DispId(279)]
@@ -48,7 +48,7 @@ namespace Excel
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(-5)]
-		[TypeLibFunc((short)1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[LCIDConversion(1)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object _Evaluate([In][MarshalAs(UnmanagedType.Struct)] object Name);
@@ -69,7 +69,7 @@ namespace Excel
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(806)]
-		[TypeLibFunc((short)1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[LCIDConversion(31)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object _Run2([In][Optional][MarshalAs(UnmanagedType.Struct)] object Macro, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg1, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg2, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg3, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg4, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg5, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg6, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg7, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg8, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg9, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg10, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg11, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg12, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg13, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg14, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg15, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg16, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg17, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg18, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg19, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg20, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg21, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg22, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg23, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg24, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg25, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg26, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg27, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg28, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg29, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Arg30);
@@ -79,7 +79,7 @@ namespace Excel
 		[LCIDConversion(2)]
 		void SendKeys([In][MarshalAs(UnmanagedType.Struct)] object Keys, [Optional, In][MarshalAs(UnmanagedType.Struct)] object Wait);
 
-		[TypeLibFunc((short)64), DispId(776), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(776), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Menu get_ShortcutMenus([In] int Index);
 

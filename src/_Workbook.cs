@@ -7,7 +7,7 @@ namespace Excel
     /// Declares the members of WorkbookClass, with the same attributes: the class has no class
     /// interface, so callers reach them through this interface.
     /// </summary>
-    [ComImport, Guid("000208DA-0000-0000-C000-000000000046"), InterfaceType(2), TypeLibType(4096)]
+    [ComImport, Guid("000208DA-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _Workbook
     {
         [LCIDConversion(0)]
