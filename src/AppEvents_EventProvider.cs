@@ -43,7 +43,7 @@ namespace Excel {
             // If FindConnectionPoint throws, m_ConnectionPoint stays null and the helper list
             // keeps its previous value, so the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_AppEvents, out pConnPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnPoint;
+            m_ConnectionPoint = pConnPoint;
                     // A fresh list is created each time the connection point is acquired. By then
                     // the last removal has already set the previous list to null, so no live
                     // helper is lost.
@@ -67,17 +67,14 @@ namespace Excel {
                 // The helper is given only this one delegate. Its other delegate fields stay null,
                 // and the remove methods rely on that to tell helpers apart.
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
                 // Advise runs before the helper enters the list. If Advise throws, the list is
-                // unchanged and there is no cookie to undo.
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                // The cookie identifies this one connection and is the only handle Unadvise
-                // accepts when the handler is removed.
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_NewWorkbookDelegate = (AppEvents_NewWorkbookEventHandler) NewWorkbookDelegate;
+                // unchanged and there is no cookie to undo. The cookie identifies this one
+                // connection and is the only handle Unadvise accepts when the handler is removed.
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_NewWorkbookDelegate = NewWorkbookDelegate;
                 // The helper is listed only after a successful Advise, so every listed helper has
                 // a valid cookie.
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 // Runs even when Init or Advise throws, so a failed add never leaves the lock
@@ -146,11 +143,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetSelectionChangeDelegate = (AppEvents_SheetSelectionChangeEventHandler) SheetSelectionChangeDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetSelectionChangeDelegate = SheetSelectionChangeDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -194,11 +189,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetBeforeDoubleClickDelegate = (AppEvents_SheetBeforeDoubleClickEventHandler) SheetBeforeDoubleClickDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetBeforeDoubleClickDelegate = SheetBeforeDoubleClickDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -242,11 +235,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetBeforeRightClickDelegate = (AppEvents_SheetBeforeRightClickEventHandler) SheetBeforeRightClickDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetBeforeRightClickDelegate = SheetBeforeRightClickDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -289,11 +280,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetActivateDelegate = (AppEvents_SheetActivateEventHandler) SheetActivateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetActivateDelegate = SheetActivateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -337,11 +326,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetDeactivateDelegate = (AppEvents_SheetDeactivateEventHandler) SheetDeactivateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetDeactivateDelegate = SheetDeactivateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -384,11 +371,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetCalculateDelegate = (AppEvents_SheetCalculateEventHandler) SheetCalculateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetCalculateDelegate = SheetCalculateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -431,11 +416,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetChangeDelegate = (AppEvents_SheetChangeEventHandler) SheetChangeDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetChangeDelegate = SheetChangeDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -478,11 +461,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookOpenDelegate = (AppEvents_WorkbookOpenEventHandler) WorkbookOpenDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookOpenDelegate = WorkbookOpenDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -525,11 +506,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookActivateDelegate = (AppEvents_WorkbookActivateEventHandler) WorkbookActivateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookActivateDelegate = WorkbookActivateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -573,11 +552,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookDeactivateDelegate = (AppEvents_WorkbookDeactivateEventHandler) WorkbookDeactivateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookDeactivateDelegate = WorkbookDeactivateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -620,11 +597,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookBeforeCloseDelegate = (AppEvents_WorkbookBeforeCloseEventHandler) WorkbookBeforeCloseDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookBeforeCloseDelegate = WorkbookBeforeCloseDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -667,11 +642,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookBeforeSaveDelegate = (AppEvents_WorkbookBeforeSaveEventHandler) WorkbookBeforeSaveDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookBeforeSaveDelegate = WorkbookBeforeSaveDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -715,11 +688,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookBeforePrintDelegate = (AppEvents_WorkbookBeforePrintEventHandler) WorkbookBeforePrintDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookBeforePrintDelegate = WorkbookBeforePrintDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -762,11 +733,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookNewSheetDelegate = (AppEvents_WorkbookNewSheetEventHandler) WorkbookNewSheetDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookNewSheetDelegate = WorkbookNewSheetDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -810,11 +779,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookAddinInstallDelegate = (AppEvents_WorkbookAddinInstallEventHandler) WorkbookAddinInstallDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookAddinInstallDelegate = WorkbookAddinInstallDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -857,11 +824,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WorkbookAddinUninstallDelegate = (AppEvents_WorkbookAddinUninstallEventHandler) WorkbookAddinUninstallDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WorkbookAddinUninstallDelegate = WorkbookAddinUninstallDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -905,11 +870,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WindowResizeDelegate = (AppEvents_WindowResizeEventHandler) WindowResizeDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WindowResizeDelegate = WindowResizeDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -952,11 +915,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WindowActivateDelegate = (AppEvents_WindowActivateEventHandler) WindowActivateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WindowActivateDelegate = WindowActivateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -1000,11 +961,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_WindowDeactivateDelegate = (AppEvents_WindowDeactivateEventHandler) WindowDeactivateDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_WindowDeactivateDelegate = WindowDeactivateDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);
@@ -1047,11 +1006,9 @@ namespace Excel {
                     Init();
                 }
                 AppEvents_SinkHelper SinkHelper = new AppEvents_SinkHelper();
-                Int32 dwCookie = 0;
-                m_ConnectionPoint.Advise((object)SinkHelper, out dwCookie);
-                SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_SheetFollowHyperlinkDelegate = (AppEvents_SheetFollowHyperlinkEventHandler) SheetFollowHyperlinkDelegate;
-                m_aEventSinkHelpers.Add((object)SinkHelper);
+                m_ConnectionPoint.Advise(SinkHelper, out SinkHelper.m_dwCookie);
+                SinkHelper.m_SheetFollowHyperlinkDelegate = SheetFollowHyperlinkDelegate;
+                m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
                 Monitor.Exit(this);

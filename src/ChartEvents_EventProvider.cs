@@ -395,7 +395,7 @@ namespace Excel
             // A failing FindConnectionPoint surfaces as an exception out of the add_ call; the
             // helper list is then not yet replaced and nothing is subscribed.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

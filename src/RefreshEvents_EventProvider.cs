@@ -24,7 +24,7 @@ namespace Excel
             IConnectionPoint pCP = null;
             Guid g = new Guid(new byte[] { 27, 68, 2, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint)pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -37,11 +37,9 @@ namespace Excel
                     this.Init();
                 }
                 RefreshEvents_SinkHelper helper = new RefreshEvents_SinkHelper();
-                int nCookie = 0;
                 // The cookie identifies this one sink and is kept so that removing the handler can
                 // unadvise exactly this connection.
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_BeforeRefreshDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -91,9 +89,7 @@ namespace Excel
                     this.Init();
                 }
                 RefreshEvents_SinkHelper helper = new RefreshEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_AfterRefreshDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }

@@ -25,7 +25,7 @@ namespace Excel
             IConnectionPoint pCP = null;
             Guid g = new Guid(new byte[] { 18, 68, 2, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint)pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -38,9 +38,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ActivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -82,9 +80,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_AddinInstallDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -126,9 +122,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_AddinUninstallDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -170,9 +164,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_BeforeCloseDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -214,9 +206,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_BeforePrintDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -258,9 +248,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_BeforeSaveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -302,9 +290,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DeactivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -346,9 +332,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_NewSheetDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -390,9 +374,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OpenDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -434,9 +416,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetActivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -478,9 +458,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetBeforeDoubleClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -522,9 +500,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetBeforeRightClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -566,9 +542,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetCalculateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -610,9 +584,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -654,9 +626,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetDeactivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -698,9 +668,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetFollowHyperlinkDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -742,9 +710,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SheetSelectionChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -786,9 +752,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WindowActivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -830,9 +794,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WindowDeactivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -874,9 +836,7 @@ namespace Excel
                     this.Init();
                 }
                 WorkbookEvents_SinkHelper helper = new WorkbookEvents_SinkHelper();
-                int nCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out nCookie);
-                helper.m_dwCookie = nCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WindowResizeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
