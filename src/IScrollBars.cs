@@ -7,7 +7,7 @@ namespace Excel
 	/// <summary>
 	///    Represents a collection of Scrollbar objects.
 	/// </summary>
-	[TypeLibType (((System.Int16) 4112))]
+	[TypeLibType (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[Guid ("00020886-0001-0000-C000-000000000046")]
 	[System.Reflection.DefaultMember ("_Default")]
 	[ComImport]
@@ -60,7 +60,7 @@ namespace Excel
 		/// native entry. Flag 1089 marks it restricted, hidden and non-browsable.
 		/// </summary>
 		[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc (1089)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy3 ();
 
 		#region Scrollbar.BringToFront
@@ -172,7 +172,7 @@ namespace Excel
 		/// staying exactly here.
 		/// </summary>
 		[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc (1089)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy12 ();
 
 		#region Scrollbar.Left
@@ -216,7 +216,7 @@ namespace Excel
 		/// the wrong entry.
 		/// </summary>
 		[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc (1089)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy15 ();
 
 		#region Scrollbar.OnAction
@@ -232,14 +232,14 @@ namespace Excel
 			[DispId (596)]
 			[MethodImpl (MethodImplOptions.InternalCall)]
 			[return: MarshalAs (UnmanagedType.BStr)]
-			[TypeLibFunc (64)]
+			[TypeLibFunc (TypeLibFuncFlags.FHidden)]
 			get;
 
 			// The string is converted to a BSTR for the call.
 			[DispId (596)]
 			[MethodImpl (MethodImplOptions.InternalCall)]
 			[param: In, MarshalAs (UnmanagedType.BStr)]
-			[TypeLibFunc (64)]
+			[TypeLibFunc (TypeLibFuncFlags.FHidden)]
 			set;
 		}
 
@@ -330,7 +330,7 @@ namespace Excel
 		/// Slot placeholder. Visible, Width and all later members rely on its position.
 		/// </summary>
 		[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc (1089)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy22 ();
 
 		#region Scrollbar.Visible
@@ -410,13 +410,13 @@ namespace Excel
 			// DispId 0 is the dispatch default member, matching the DefaultMember attribute on the
 			// interface. Flag 1024 only hides it from browsers.
 			[DispId (0)]
-			[TypeLibFunc (1024)]
+			[TypeLibFunc (TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl (MethodImplOptions.InternalCall)]
 			get;
 			// The setter shares DispId 0 with the getter. Both accessors must keep the same id for
 			// default-member assignment to reach this property.
 			[DispId (0)]
-			[TypeLibFunc (1024)]
+			[TypeLibFunc (TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl (MethodImplOptions.InternalCall)]
 			[param: In]
 			set;
@@ -594,7 +594,7 @@ namespace Excel
 		/// marshaler type string must name a loadable assembly exactly, or the call fails at run
 		/// time.
 		/// </summary>
-		[TypeLibFunc (0x0400)]
+		[TypeLibFunc (TypeLibFuncFlags.FNonBrowsable)]
 		[DispId (-4)]
 		[MethodImpl (MethodImplOptions.InternalCall)]
 		[return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
