@@ -36,13 +36,13 @@ namespace Excel {
             IConnectionPoint pConnPoint = null;
             // Identifier of the event interface requested from the container, built from a 16-byte
             // array in the order given.
-            Guid CLSID_AppEvents = new Guid(new byte[]
+            Guid IID_AppEvents = new Guid(new byte[]
             {
                 0x13, 0x44, 02, 00, 00, 00, 00, 00, 0xc0, 00, 00, 00, 00, 00, 00, 0x46
             });
             // If FindConnectionPoint throws, m_ConnectionPoint stays null and the helper list
             // keeps its previous value, so the next add retries Init.
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_AppEvents, out pConnPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_AppEvents, out pConnPoint);
             m_ConnectionPoint = pConnPoint;
                     // A fresh list is created each time the connection point is acquired. By then
                     // the last removal has already set the previous list to null, so no live

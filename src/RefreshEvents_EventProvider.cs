@@ -22,8 +22,8 @@ namespace Excel
         private void Init()
         {
             IConnectionPoint pCP = null;
-            Guid g = new Guid(new byte[] { 27, 68, 2, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            Guid riid = new Guid(new byte[] { 27, 68, 2, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
